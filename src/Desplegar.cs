@@ -1,0 +1,34 @@
+using UnityEngine;
+
+/// <summary>
+/// Mirrors Boton.showMenu into the Animator's b_Menu bool every frame. The scene needs an object
+/// named "Code" with a Boton.
+/// </summary>
+public class Desplegar : MonoBehaviour {
+
+
+	private Animator animacion; //Variable para acceder a la animacion
+	private Boton boton;
+	private bool desplegado;
+
+	// La función Star se ejecuta antes del primer frame
+	void Start () {
+
+		animacion = GetComponent<Animator>(); //Tomamos el componente animador
+		boton = GameObject.Find("Code").GetComponent<Boton>();	
+	}
+	
+
+	// Update se ejecuta una vez por cada frime
+	void Update () {
+
+		if(boton.showMenu == true){
+			animacion.SetBool("b_Menu",true);
+		} 
+
+		if(boton.showMenu == false)
+		{
+			animacion.SetBool("b_Menu",false);
+		}
+	}
+}
