@@ -20,7 +20,6 @@ namespace UnityEngine {
 		private static GameObject pressed;
 		private static bool down;
 		private static bool up;
-		private static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
 		internal class Timer {
 			public readonly MonoBehaviour behaviour;
@@ -32,7 +31,7 @@ namespace UnityEngine {
 				this.behaviour = behaviour;
 				this.method = method;
 				this.next = frame + after;
-				this.every = Math.Max(every, 1);
+				this.every = every;
 			}
 		}
 
@@ -127,11 +126,7 @@ namespace UnityEngine {
 			if (!behaviour.gameObject.alive) {
 				return;
 			}
-			Type type = behaviour.GetType();
-			if (!methods.TryGetValue((type, name), out MethodInfo method)) {
-				method = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
-				methods[(type, name)] = method;
-			}
+			MethodInfo method = behaviour.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
 			method?.Invoke(behaviour, BindingFlags.DoNotWrapExceptions, null, null, null);
 		}
 	}
