@@ -51,13 +51,13 @@ namespace UnityEngine {
 
 		internal GameObject Copy() {
 			GameObject copia = new GameObject(name);
+			copia.transform.position = transform.position;
 			foreach (Component componente in components.Where(c => !(c is Transform))) {
 				copia.components.Add(componente.CopyTo(copia));
 			}
 			foreach (Transform hijo in transform) {
 				hijo.gameObject.Copy().transform.parent = copia.transform;
 			}
-			copia.transform.position = transform.position;
 			return copia;
 		}
 
