@@ -122,14 +122,15 @@ public class DragAndDrop : MonoBehaviour {
 		
 		//Realizamos el mismo proceso con el ritual B
 		
-		nom = ritualB_Transform.Find("Hueco 1").GetComponentsInChildren<SpriteRenderer>()[0].sprite.name;
+		nom = ritualB_Transform.Find("Conjuro").GetComponentsInChildren<SpriteRenderer>()[0].sprite.name;
 		
-		// RitualB is tried only when nothing landed on RitualA. Here each slot must itself be
-		// named "vacio", so filled slots are never overwritten.
+		// RitualB is tried only when nothing landed on RitualA, and, as RitualA, only while its
+		// Conjuro is "vacio". Here each slot must itself be named "vacio" too, so filled slots are
+		// never overwritten.
 		if(comprobar==false){
 			foreach (Transform hijo in ritualB_Transform)
 			{
-				if(comprobar==false && hijo.name != "Conjuro" && hijo.GetComponentsInChildren<SpriteRenderer>()[0].sprite.name == "vacio")
+				if(comprobar==false && hijo.name != "Conjuro" && nom == "vacio" && hijo.GetComponentsInChildren<SpriteRenderer>()[0].sprite.name == "vacio")
 				{
 					if(clon.transform.position.x > hijo.position.x - 0.5)
 					{

@@ -97,8 +97,8 @@ public class EntregarConjuro : MonoBehaviour {
 
 									//Reseteamos los sprites que llamar al cliente y del ritual que se ha entregado por otra imgane mientras sea la fija
 									hijo.Find("Pedido").GetComponentsInChildren<SpriteRenderer>()[1].sprite = vacio;
-									// Clearing the spell sprite to "vacio" also reopens RitualA
-									// for new ingredients in DragAndDrop.
+									// Clearing the spell sprite to "vacio" also reopens this
+									// altar for new ingredients in DragAndDrop.
 									conjuro_Transform.GetComponentsInChildren<SpriteRenderer>()[0].sprite = vacio;
 
 									//Cerramos el if que nos hace entrar solo una vez

@@ -220,7 +220,7 @@ public class GameTests {
 	}
 
 	[Fact]
-	public void FinishedSpellBlocksRitualAAndRitualBKeepsFilledSlots() {
+	public void FinishedSpellBlocksItsAltarAndRitualBKeepsFilledSlots() {
 		Load("prueba");
 		Place("RitualA", "Pata", "Cuerno", "Cola", "Lengua", "CabezaMono");
 		Place("RitualA", "Corazon");
@@ -228,6 +228,10 @@ public class GameTests {
 		Place("RitualB", "Corazon");
 		Place("RitualB", "Hueso");
 		Assert.Equal("Corazon", Shown("RitualB/Hueco 1"));
+		Place("RitualB", "Corazon", "Corazon", "ojos", "Hueso", "Corazon");
+		Place("RitualB", "Pata");
+		Assert.Equal("vacio", Shown("RitualB/Hueco 1"));
+		Assert.Equal("Ritual_Dinero", Shown("RitualB/Conjuro"));
 	}
 
 	[Fact]
