@@ -30,10 +30,7 @@ public class Cronometro : MonoBehaviour {
 		}
 
 	
-		string segundos = "" + tiempo;
-
-
-		text.text = "" + segundos;
+		text.text = "" + tiempo;
 	}
 	void restarSegundos(){
 		
