@@ -8,7 +8,7 @@ public class EntregarConjuro : MonoBehaviour {
 
 	//Variables privadas
 	private Transform conjuro_Transform; //Transfrom del conjuro
-	private Vector3 auxiliar; //Posicion original en la que se encuentra el conjuro
+	private Vector3 posicionOriginal; //Posicion original en la que se encuentra el conjuro
 	public Sprite vacio;
 
 	// La función Start se ejecuta antes del primer frame
@@ -16,7 +16,7 @@ public class EntregarConjuro : MonoBehaviour {
 		conjuro_Transform = GetComponent<Transform>();
 
 		//Obtenemos la posicion original del conjuro
-		auxiliar = conjuro_Transform.position;
+		posicionOriginal = conjuro_Transform.position;
 	}
 	
 	// Update se ejecuta una vez por cada frime
@@ -112,6 +112,6 @@ public class EntregarConjuro : MonoBehaviour {
 		}
 
 		//Reseteamos la posicion orginal del conjur a su posicion primaria
-		conjuro_Transform.position = auxiliar;
+		conjuro_Transform.position = posicionOriginal;
 	}
 }
